@@ -1,5 +1,6 @@
 namespace KiloWatt.Base.CollisionData
 {
+    using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Content;
 
     /// <summary>
@@ -14,8 +15,8 @@ namespace KiloWatt.Base.CollisionData
             CollisionData collisionData = new CollisionData();
 
             int numPoints = input.ReadInt32();
-            collisionData.m_points = new Microsoft.Xna.Framework.Vector3[numPoints];
-            collisionData.m_normals = new Microsoft.Xna.Framework.Vector3[numPoints];
+            collisionData.m_points = new Vector3[numPoints];
+            collisionData.m_normals = new Vector3[numPoints];
             for (var i = 0; i < numPoints; i++)
             {
                 collisionData.m_points[i] = input.ReadVector3();
